@@ -1,6 +1,10 @@
 using Microsoft.SmallBasic.Library;
 
 internal sealed class _SmallBasicProgram {
+    static void Main() {
+        _Main();
+    }
+
     internal static void _Main() {
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
         Microsoft.SmallBasic.Library.GraphicsWindow.Height = 500;
